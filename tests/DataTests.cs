@@ -55,6 +55,8 @@ namespace CADImport.Tests
             Assert.Equal("WEBCGM", CgmConstants.cnstFormat3);
             Assert.Equal("PROFILEID:", CgmConstants.constProfileId);
             Assert.Equal(1.0, CgmConstants.cnstDigitDiv * 16384);
+            Assert.Equal(210.0, CgmConstants.cnstA4Width);
+            Assert.Equal(297.0, CgmConstants.cnstA4Height);
         }
     }
 }

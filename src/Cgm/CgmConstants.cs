@@ -8,7 +8,7 @@ namespace Cgm
         public const double DivUpdateProgress = 30.0;
         public const int cnstMaxWord = 0x7fc0;
         public const int maxintatom = 0xc000;
-        public const double cnstA4Width = 105;
+        public const double cnstA4Width = 210;
         public const double cnstA4Height = 297;
         /// <summary>
         /// Equals 1/16384 (2^-14), so multiplying by it turns a raw count of 16384 into exactly
