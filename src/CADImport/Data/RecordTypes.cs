@@ -54,7 +54,6 @@ namespace CADImport.Data {
 
         public IntWordUnion(int val)
         {
-            this.word0 = this.word1;
             // Writing value sets both word0 and word1.
             this.value = val;
         }

@@ -14,16 +14,15 @@ namespace CADImport.Data {
     [Serializable]
     internal class TextState : ICloneable, IDisposable
     {
-        public CADImport.FontParams fontParams;
+        public FontParams fontParams;
         public bool hasLine;
         public CAD2DPoint offset;
-        public CADImport.ParagraphParams paragraphParams;
+        public ParagraphParams paragraphParams;
         public CADTextPos textPos;
 
         public object Clone()
         {
-            // Only lines is deep-copied here; the other members are assigned directly, so any
-            // member of reference type is shared between this object and its copy.
+            // Every member is a value type, so assigning it gives the copy its own value.
             return new TextState { fontParams = this.fontParams, hasLine = this.hasLine, offset = this.offset, paragraphParams = this.paragraphParams, textPos = this.textPos };
         }
 
@@ -44,7 +43,6 @@ namespace CADImport.Data {
 namespace CADImport
 {
     using System;
-    using CADImport.Data;
 
     [Serializable]
     public class HatchPatternData : ICloneable, IDisposable
